@@ -1,4 +1,3 @@
-using MtConstants.CommonClass;
 using System;
 using System.ComponentModel;
 using System.Reflection;
