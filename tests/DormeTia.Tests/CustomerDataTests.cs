@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using DormeTia.Customer;
 using Xunit;
 
@@ -31,6 +33,25 @@ namespace DormeTia.Tests
             Assert.Null(CustomerData.GetCustomerData(key));
 
             Assert.False(CustomerData.SaveCustomerData(null, "value"));
+        }
+
+        [Fact]
+        public void UnreadableCustomerFileIsKeptAndReadOnceRepaired()
+        {
+            string key = "Stylus-" + Guid.NewGuid();
+            Assert.True(CustomerData.SaveCustomerData(key, "PS2R"));
+            string customerFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Customer.mtd");
+            byte[] saved = File.ReadAllBytes(customerFile);
+            // as on a fresh start of the program, with a truncated file
+            typeof(CustomerData).GetField("customerData", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+            File.WriteAllBytes(customerFile, saved.Take(saved.Length / 2).ToArray());
+
+            Assert.False(CustomerData.SaveCustomerData("Other-" + Guid.NewGuid(), "value"));
+            Assert.Null(CustomerData.GetCustomerData(key));
+            Assert.Equal(saved.Length / 2, new FileInfo(customerFile).Length);
+
+            File.WriteAllBytes(customerFile, saved);
+            Assert.Equal("PS2R", CustomerData.GetCustomerData(key));
         }
     }
 }

@@ -20,27 +20,35 @@ namespace DormeTia
 
         [Multilingual(defaultLanguage: "customer", chineseLanguage: "客户", englishLanguage: "customer", japaneseLanguage: "クライアント")]
         [Category("")]
+        [DataMember]
         public string Customer { get; set; }
 
         [Multilingual(defaultLanguage: "Mold number", chineseLanguage: "模具编号", englishLanguage: "Mold number", japaneseLanguage: "金型番号")]
         [ShowOnColumn(false, 1)]
+        [DataMember]
         public string Mould_ID { get; set; }
 
         [Multilingual(defaultLanguage: "Customer mold number", chineseLanguage: "客户模具编号", englishLanguage: "Customer mold number", japaneseLanguage: "顧客の金型番号")]
+        [DataMember]
         public string Customer_Mould_ID { get; set; }
 
         [Multilingual(defaultLanguage: "creator", chineseLanguage: "创建者", englishLanguage: "creator", japaneseLanguage: "作成者")]
+        [DataMember]
         public string Creator { get; set; }
 
         [Multilingual(defaultLanguage: "Creation date", chineseLanguage: "创建日期", englishLanguage: "Creation date", japaneseLanguage: "日付の作成")]
+        [DataMember]
         public DateTime CreateAt { get; set; }
 
         [Multilingual(defaultLanguage: "Date Modified", chineseLanguage: "修改日期", englishLanguage: "Date Modified", japaneseLanguage: "日付を修正する")]
+        [DataMember]
         public DateTime DateModified { get; set; }
         [Multilingual(defaultLanguage: "name", chineseLanguage: "名称", englishLanguage: "name", japaneseLanguage: "お名前")]
+        [DataMember]
         public string Object_Name { get; set; }
 
         [Multilingual(defaultLanguage: "object type", chineseLanguage: "对象类型", englishLanguage: "object type", japaneseLanguage: "オブジェクトの種類")]
+        [DataMember]
         public ObjectTypeEnum Object_Type { get; set; }
 
     }
@@ -427,17 +435,29 @@ namespace DormeTia
     [DataContract]
     public class CoordinateAttribute
     {
+        [DataMember]
         public double SheetOriginX { get; set; }
+        [DataMember]
         public double SheetOriginY { get; set; }
+        [DataMember]
         public double SheetOriginZ { get; set; }
+        [DataMember]
         public double Xx { get; set; }
+        [DataMember]
         public double Xy { get; set; }
+        [DataMember]
         public double Xz { get; set; }
+        [DataMember]
         public double Yx { get; set; }
+        [DataMember]
         public double Yy { get; set; }
+        [DataMember]
         public double Yz { get; set; }
+        [DataMember]
         public double Zx { get; set; }
+        [DataMember]
         public double Zy { get; set; }
+        [DataMember]
         public double Zz { get; set; }
     }
 
@@ -446,15 +466,25 @@ namespace DormeTia
     [DataContract]
     public class CheckPinAttribute
     {
+        [DataMember]
         public string Check_Head_Name { get; set; }
+        [DataMember]
         public string Check_Pin_Name { get; set; }
+        [DataMember]
         public double Check_Pin_Angle_A { get; set; }
+        [DataMember]
         public double Check_Pin_Angle_B { get; set; }
+        [DataMember]
         public double Check_Pin_I { get; set; }
+        [DataMember]
         public double Check_Pin_J { get; set; }
+        [DataMember]
         public double Check_Pin_K { get; set; }
+        [DataMember]
         public double Check_Pin_Radius { get; set; }
+        [DataMember]
         public string Use_Direction { get; set; }
+        [DataMember]
         public bool Is_Single_Axis_Retreat { get; set; }
     }
 }

@@ -53,7 +53,7 @@ namespace DormeTia.Customer
                 if (customerData == null)
                     customerData = LoadCustomerData();
 
-                if (customerData == null)
+                if (customerData == null && !System.IO.File.Exists(CustomerFile))
                     customerData = new CustomerData();
                 return customerData;
             }

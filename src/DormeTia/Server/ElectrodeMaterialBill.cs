@@ -29,11 +29,13 @@ namespace DormeTia.Server
         /// <summary>
         /// 需求日期
         /// </summary>
+        [DataMember]
         [Multilingual("Demand Date", "需求日期", "Demand Date", "必要日付")]
         public DateTime? DemandDate { get; set; }
         /// <summary>
         /// 备注
         /// </summary>
+        [DataMember]
         [Multilingual("Remark", "备注", "Remark", "備考")]
         public string Remark { get; set; } = string.Empty;
         /// <summary>
